@@ -1,4 +1,4 @@
-// Plays the engine's part: builds the scene, sends Start, then an Update for each argument.
+// Plays the engine's part: builds the scene, sends Start, then an Update per argument.
 using System;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, with only what the scripts and example/Scene.cs call: no geometry, nothing drawn.
+// A plain stand-in for the Unity engine: only what is called, no geometry, nothing drawn.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -58,7 +58,7 @@ public class GameObject {
 }
 public static class Physics {
 	public static bool Raycast (Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance) {
-		hitInfo = new RaycastHit();
+		hitInfo = default;
 		foreach (GameObject o in GameObject.all)
 			if (hitInfo.collider == null && o.activeSelf)
 				hitInfo.collider = o.GetComponent("Collider") as Collider;

@@ -20,17 +20,20 @@ public class tank : MonoBehaviour {
 			if (hit.collider.gameObject.tag == "startPosition") {
 				hudScript.showProgressBar(hit.collider.gameObject);
 			}
-			if (hit.collider.gameObject.tag == "endPosition") {
+			else if (hit.collider.gameObject.tag == "endPosition") {
 				hudScript.showProgressBar(hit.collider.gameObject);
 			}
-			if (hit.collider.gameObject.tag == "gasStation") {
+			else if (hit.collider.gameObject.tag == "gasStation") {
 				hudScript.showProgressBar(hit.collider.gameObject);
 			}
-			if (hit.collider.gameObject.tag == "repairShop") {
+			else if (hit.collider.gameObject.tag == "repairShop") {
 				hudScript.showProgressBar(hit.collider.gameObject);
 			}
-			if (hit.collider.gameObject.tag == "sleepingPosition") {
+			else if (hit.collider.gameObject.tag == "sleepingPosition") {
 				hudScript.showProgressBar(hit.collider.gameObject);
+			}
+			else if (hudScript != null) {
+				hudScript.hideProgressBar();
 			}
 		} else {
 			if (hudScript != null) {
