@@ -7,7 +7,6 @@ public class vehicle_controll : MonoBehaviour {
 	public GameObject transporttruck;
 	// Use this for initialization
 	void Start () {
-		int tempVar = PlayerPrefs.GetInt("level");
 		if (PlayerPrefs.GetInt("level") == 1 || PlayerPrefs.GetInt("level") == 3 || PlayerPrefs.GetInt("level") == 9) {
 			towtruck.SetActive(true);
 		}
